@@ -113,6 +113,7 @@ namespace EasyLink.Core.Repositories
             modelBuilder
                  .Configurations.Add(new Mapping.EHASWMSHazardCacheMapping())
                  .Add(new Mapping.EHASWMSTemplateCacheMapping())
+                 .Add(new Mapping.MenuCountryStateMapping())
                  .Add(new Mapping.DefaultMapping())
                  .Add(new Mapping.ClientCompanyAccessMapMapping())
                  .Add(new Mapping.JobTemplateMapping())

@@ -1,4 +1,5 @@
 using EasyLink.Core.DomainModel;
+using EasyLink.Core.Repository;
 using LANTEVIA.Libraries.EF.Persistence;
 using System;
 

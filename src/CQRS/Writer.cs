@@ -1,4 +1,5 @@
 using EasyLink.Core.CQRS;
+using EasyLink.Core.Repository;
 using LANTEVIA.Libraries.DomainDriven;
 using LANTEVIA.Libraries.DomainDriven.CQRS;
 using LANTEVIA.Libraries.EF.Persistence;
