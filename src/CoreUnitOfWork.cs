@@ -82,7 +82,7 @@ namespace EasyLink.Core.Repositories
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
             // Let's stop using the crutch, mmmm'okay?
-            Database.SetInitializer<UnitOfWork>(null);
+            Database.SetInitializer<CoreUnitOfWork>(null);
 
             // Remove the following convention to strip pluralization from
             // our table names.
