@@ -152,9 +152,7 @@ namespace EasyLink.Core.Repositories
                 // tracked entry passes straight through to the base save unchanged.
                 if (entry.Entity is IHasOrphanChildren)
                 {
-                    // The cast goes through object first so that it compiles whatever static type
-                    // Entity is exposed as.
-                    var parent = (IHasOrphanChildren)(object)entry.Entity;
+                    var parent = (IHasOrphanChildren)entry.Entity;
                     // GetOrphans must not return null. Count is read on the result with no null
                     // check.
                     var orphans = parent.GetOrphans();
